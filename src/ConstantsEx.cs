@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 public static class ConstantsEx
 {
@@ -8,10 +9,6 @@ public static class ConstantsEx
         List<LegacyPurchasePackage> list = allPackages.FindAll((LegacyPurchasePackage p) => {
             return p.ExperimentVariant == variant;
         });
-        // Unstable sort: packages with equal ButtonIndex may come out in any order.
-        list.Sort((LegacyPurchasePackage a, LegacyPurchasePackage b) => {
-            return a.ButtonIndex.CompareTo(b.ButtonIndex);
-        });
-        return list;
+        return list.OrderBy((LegacyPurchasePackage p) => p.ButtonIndex).ToList();
     }
 }

@@ -1,0 +1,4 @@
+public class LegacyPurchasePackage
+{
+	public int ExperimentVariant, ButtonIndex;
+}
