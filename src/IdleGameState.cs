@@ -3,10 +3,6 @@ using System;
 
 public class IdleGameState : SlotsGameState
 {
-    public IdleGameState()
-    {
-    }
-
     public override void EnterState()
     {
         View.DragModeEnabled = true;
